@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using K2lib;
+using fxtDoc = K2lib.fxtDoc;
+using fxtWcf = K2lib.fxtWcf;
 
 namespace FatturaElettronica
 {
@@ -53,7 +55,7 @@ namespace FatturaElettronica
 			GPathFile = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 			// Each rejection writes a [BLOCCO] section to the result file in the program folder
 			// and exits with code 1. The calling program learns the reason only from that file.
-			if (args.GetLength(0) < 4)
+			if (args.GetLength(0) < 5)
 			{
 				Glines = "[BLOCCO]\r\n";
 				Glines += "Messaggio=Parametri di chiamata Libreria Invalidi\r\n";

@@ -289,4 +289,43 @@ namespace K2lib.fxtDoc {
         /// <remarks/>
         RF18,
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v1.2")]
+    public enum FormatoTrasmissioneType {
+        
+        /// <remarks/>
+        FPA12,
+        
+        /// <remarks/>
+        FPR12,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v1.2")]
+    public enum SoggettoEmittenteType {
+        
+        /// <remarks/>
+        CC,
+        
+        /// <remarks/>
+        TZ,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v1.2")]
+    public enum TipoScontoMaggiorazioneType {
+        
+        /// <remarks/>
+        SC,
+        
+        /// <remarks/>
+        MG,
+    }
 }
