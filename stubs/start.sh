@@ -25,7 +25,7 @@ grep -q "[[:space:]]$host\$" /etc/hosts || echo "127.0.0.1 $host" >> /etc/hosts
 risponde() { curl -s -o /dev/null --max-time 5 "https://$host/fxtWcf.svc"; }
 
 if ! risponde; then
-  dotnet build "$cartella/InvoiceService.csproj" -c Release -o "$cartella/bin/stand-in" -v q -nologo
+  dotnet build "$cartella/InvoiceService.csproj" -c Release -o "$cartella/bin/stand-in" -v q -nologo --disable-build-servers
   (cd "$cartella" && nohup dotnet bin/stand-in/InvoiceService.dll --Cert "$crt" --Key "$key" \
     > "$cartella/bin/stand-in.log" 2>&1 &)
   for _ in $(seq 1 60); do
