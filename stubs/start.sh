@@ -26,8 +26,8 @@ risponde() { curl -s -o /dev/null --max-time 5 "https://$host/fxtWcf.svc"; }
 
 if ! risponde; then
   dotnet build "$cartella/InvoiceService.csproj" -c Release -o "$cartella/bin/stand-in" -v q -nologo --disable-build-servers
-  (cd "$cartella" && nohup dotnet bin/stand-in/InvoiceService.dll --Cert "$crt" --Key "$key" \
-    > "$cartella/bin/stand-in.log" 2>&1 &)
+  (cd "$cartella" && exec nohup dotnet bin/stand-in/InvoiceService.dll --Cert "$crt" --Key "$key") \
+    > "$cartella/bin/stand-in.log" 2>&1 < /dev/null &
   for _ in $(seq 1 60); do
     risponde && break
     sleep 1

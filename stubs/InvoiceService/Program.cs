@@ -201,12 +201,36 @@ static class Soap {
   }
 
   public static async Task<XElement> Leggi(HttpRequest richiesta) {
-    string testo = await new StreamReader(richiesta.Body, Encoding.UTF8).ReadToEndAsync();
-    // Mono's client writes the MIME headers at the top of the body, so the boundary is taken from
-    // the first line that opens a part.
-    string confine = testo.Split("\r\n").First(r => r.StartsWith("--"));
-    int inizio = testo.IndexOf("\r\n\r\n", testo.IndexOf(confine) + confine.Length) + 4;
-    return XElement.Parse(testo.Substring(inizio, testo.IndexOf("\r\n" + confine, inizio) - inizio));
+    var memoria = new MemoryStream();
+    await richiesta.Body.CopyToAsync(memoria);
+    byte[] dati = memoria.ToArray();
+    // One character a byte, so that positions in the text are positions in the bytes. Mono's
+    // client writes the MIME headers at the top of the body, so the boundary is taken from the
+    // first line that opens a part.
+    string testo = Encoding.Latin1.GetString(dati);
+    string confine = "\r\n" + testo.Split("\r\n").First(r => r.StartsWith("--"));
+    var parti = new Dictionary<string, byte[]>();
+    XElement radice = null;
+    int inizio = testo.IndexOf(confine.Substring(2));
+    while (!testo.Substring(inizio + confine.Length - 2).StartsWith("--")) {
+      int corpo = testo.IndexOf("\r\n\r\n", inizio) + 4;
+      int fine = testo.IndexOf(confine, corpo);
+      string id = testo.Substring(inizio, corpo - inizio).Split("\r\n")
+        .FirstOrDefault(r => r.StartsWith("Content-ID:", StringComparison.OrdinalIgnoreCase))?.Substring(11).Trim().Trim('<', '>');
+      byte[] contenuto = dati[corpo..fine];
+      if (radice == null) {
+        radice = XElement.Parse(Encoding.UTF8.GetString(contenuto));
+      } else {
+        parti[id ?? ""] = contenuto;
+      }
+      inizio = fine + 2;
+    }
+    // Small binary content comes inline as base64, larger content as a part that xop:Include names.
+    foreach (XElement include in radice.Descendants().Where(e => e.Name.LocalName == "Include").ToList()) {
+      string href = Uri.UnescapeDataString(include.Attribute("href").Value.Substring(4));
+      include.Parent.ReplaceNodes(Convert.ToBase64String(parti[href]));
+    }
+    return radice;
   }
 
   public static async Task Scrivi(HttpResponse risposta, XElement contenuto) {
