@@ -28,14 +28,14 @@ namespace Tests {
     }
 
     /// <summary>
-    /// A FatturaPA document from the seller Alfa to the customer Beta, with one line.
+    /// A FatturaPA document to the customer with that VAT number (Beta's by default).
     /// </summary>
-    public static string Fattura(string numero) {
+    public static string Fattura(string numero, string idCodiceCessionario = "09876543210") {
       XNamespace p = "http://ivaservizi.agenziaentrate.gov.it/docs/xsd/fatture/v1.2";
       return new XElement(p + "FatturaElettronica",
         new XElement("FatturaElettronicaHeader",
           new XElement("CessionarioCommittente", new XElement("DatiAnagrafici",
-            new XElement("IdFiscaleIVA", new XElement("IdPaese", "IT"), new XElement("IdCodice", "09876543210"))))),
+            new XElement("IdFiscaleIVA", new XElement("IdPaese", "IT"), new XElement("IdCodice", idCodiceCessionario))))),
         new XElement("FatturaElettronicaBody", new XElement("DatiGenerali", new XElement("DatiGeneraliDocumento",
           new XElement("TipoDocumento", "TD01"), new XElement("Divisa", "EUR"), new XElement("Numero", numero))))).ToString();
     }

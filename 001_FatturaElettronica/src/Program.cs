@@ -398,9 +398,6 @@ namespace FatturaElettronica
 					StreamWriter outputWriter = new StreamWriter(GPathFile + "\\" + GFileNameWSOutput);
 					outputWriter.WriteLine(Glines);
 					outputWriter.Close();
-					// The process exits with code 1 here too, the same code used for errors. The
-					// caller must read "Codice=" in the result file to tell success from failure.
-					Environment.Exit(1);
 					return;
 				}
 				else
@@ -455,9 +452,9 @@ namespace FatturaElettronica
 						// same index.
 						if (fatturaElettronica.elencoDettagliFattura[i] != null && !string.IsNullOrWhiteSpace(fatturaElettronica.elencoDettagliFattura[i].Descrizione))
 						{
-							// The line number is the zero-based row index, and every row takes the
-							// VAT rate from the header.
-							fatturaElettronicaType.FatturaElettronicaBody.DatiBeniServizi.DettaglioLinee[i] = Program.NuovaRiga(Convert.ToString(i), fatturaElettronica.elencoDettagliFattura[i].Descrizione, fatturaElettronica.elencoDettagliFattura[i].Qta, fatturaElettronica.elencoDettagliFattura[i].PrezzoUnitario, fatturaElettronica.elencoDettagliFattura[i].Sconto, fatturaElettronica.elencoDettagliFattura[i].Totale, fatturaElettronica.Aliquota);
+							// The line number counts the rows from 1, and every row takes the VAT
+							// rate from the header.
+							fatturaElettronicaType.FatturaElettronicaBody.DatiBeniServizi.DettaglioLinee[i] = Program.NuovaRiga(Convert.ToString(i + 1), fatturaElettronica.elencoDettagliFattura[i].Descrizione, fatturaElettronica.elencoDettagliFattura[i].Qta, fatturaElettronica.elencoDettagliFattura[i].PrezzoUnitario, fatturaElettronica.elencoDettagliFattura[i].Sconto, fatturaElettronica.elencoDettagliFattura[i].Totale, fatturaElettronica.Aliquota);
 						}
 					}
 					// A single summary block is sent, using the header rate, taxable amount and
@@ -670,9 +667,19 @@ namespace FatturaElettronica
 				bool scaricaPassive = Tipologia == WSScaricaFatturaElettronicaPassiva || Tipologia == WSScaricaFatturaElettronicaTutte;
 				// Passes the requested document count, taken from the second input line. A
 				// non-numeric value throws FormatException here, which the TimeoutException
-				// handler does not catch.
-				fxtBox.AsincDownloadXml(scaricaAttive, scaricaPassive, Convert.ToInt32(numeroDocumenti), false);
-				fxtWcf.downloadXml downloadXml = fxtBox.DownloadXml(true, true);
+				// handler does not catch. Only the requested sides are fetched, and the result
+				// arrives through DownloadXmlComplete, which is always raised.
+				fxtWcf.downloadXml downloadXml = null;
+				using (System.Threading.ManualResetEvent scaricato = new System.Threading.ManualResetEvent(false))
+				{
+					fxtBox.DownloadXmlComplete += delegate(object sender, DownloadXmlCompleteEventArgs e)
+					{
+						downloadXml = e.downloadXmlResult;
+						scaricato.Set();
+					};
+					fxtBox.AsincDownloadXml(scaricaAttive, scaricaPassive, Convert.ToInt32(numeroDocumenti), false);
+					scaricato.WaitOne();
+				}
 				if (downloadXml != null)
 				{
 					// The files are processed only when the service reports no error and at least
@@ -730,8 +737,9 @@ namespace FatturaElettronica
 									}
 									if (!string.IsNullOrWhiteSpace(tipoDocumento))
 									{
-										// A document of a type not requested is skipped silently,
-										// without a message and without being counted.
+										// Only the requested sides are fetched; a document of
+										// another side would be skipped without a message and
+										// without being counted.
 										if ((scaricaAttive && tipoDocumento == "vendita") || (scaricaPassive && tipoDocumento == "acquisto"))
 										{
 											string path = pathDestinazione + "\\" + xmlDocument.fileName;
@@ -740,9 +748,9 @@ namespace FatturaElettronica
 											// as "C:\FE2\x.xml" from passing the prefix test for
 											// "C:\FE".
 											string cartella = Path.GetFullPath(pathDestinazione + "\\");
-											if (!cartella.EndsWith("\\"))
+											if (!cartella.EndsWith(Path.DirectorySeparatorChar.ToString()))
 											{
-												cartella += "\\";
+												cartella += Path.DirectorySeparatorChar;
 											}
 											string percorso = Path.GetFullPath(path);
 											// The resolved file path must lie strictly inside the
