@@ -76,6 +76,7 @@ class Documento {
 /// checked against the account's apiKey and id.
 /// </summary>
 class Archivio {
+  const string CredenzialiNonValide = "Credenziali non valide: apiKey o id sconosciuti";
   readonly List<Conto> conti;
   readonly object blocco = new object();
 
@@ -99,7 +100,7 @@ class Archivio {
     Conto conto = Trova(apiKey, id);
     XElement risultato;
     if (conto == null) {
-      risultato = Esito("getInfoResult", 1, "Credenziali non valide: apiKey o id sconosciuti");
+      risultato = Esito("getInfoResult", 1, CredenzialiNonValide);
     } else if (!string.Equals(conto.partitaIVA, piva, StringComparison.OrdinalIgnoreCase)) {
       risultato = Esito("getInfoResult", 2, "La partita IVA " + piva + " non appartiene all'account");
     } else {
@@ -123,7 +124,7 @@ class Archivio {
   public XElement Carica(string apiKey, string id, string fileName, byte[] contenuto) {
     Conto conto = Trova(apiKey, id);
     if (conto == null) {
-      return Risposta(1, "Credenziali non valide: apiKey o id sconosciuti");
+      return Risposta(1, CredenzialiNonValide);
     }
     XDocument documento;
     try {
@@ -150,7 +151,7 @@ class Archivio {
 
   public XElement Importa(string apiKey, string id, byte[] contenuto) {
     if (Trova(apiKey, id) == null) {
-      return Risposta(1, "Credenziali non valide: apiKey o id sconosciuti");
+      return Risposta(1, CredenzialiNonValide);
     }
     if (contenuto.Length == 0) {
       return Risposta(4, "Il file da importare è vuoto");
@@ -167,7 +168,7 @@ class Archivio {
     Conto conto = Trova(apiKey, id);
     XElement risultato;
     if (conto == null) {
-      risultato = Esito("downloadXmlResult", 1, "Credenziali non valide: apiKey o id sconosciuti", new XElement(Soap.K + "count", 0));
+      risultato = Esito("downloadXmlResult", 1, CredenzialiNonValide, new XElement(Soap.K + "count", 0));
     } else {
       List<Documento> scelti;
       lock (blocco) {
@@ -187,8 +188,8 @@ class Archivio {
 }
 
 /// <summary>
-/// SOAP 1.1 envelopes in MTOM packages: the envelope is the root part, and binary content comes
-/// inline as base64.
+/// SOAP 1.1 envelopes in MTOM packages: the envelope is the root part; binary content comes
+/// inline as base64 or in a part of its own.
 /// </summary>
 static class Soap {
   public static readonly XNamespace S = "http://schemas.xmlsoap.org/soap/envelope/";
