@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+using System.Threading;
 using K2lib;
 using K2lib.fxtDoc;
 using Xunit;
@@ -17,8 +20,26 @@ namespace Tests {
       Assert.Equal(180m, fxtBox.CalcolaSconto(200m, "10"));
       // A negative row raises the amount.
       Assert.Equal(110m, fxtBox.CalcolaSconto(100m, "-10%"));
-      // Invalid text gives zero.
+      // Invalid text gives zero, and so does a UI culture with no region.
       Assert.Equal(0m, fxtBox.CalcolaSconto(100m, "10+abc"));
+      CultureInfo cultura = Thread.CurrentThread.CurrentUICulture;
+      try {
+        Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+        Assert.Equal(0m, fxtBox.CalcolaSconto(100m, "10%"));
+      } finally {
+        Thread.CurrentThread.CurrentUICulture = cultura;
+      }
+    }
+
+    [Fact]
+    public void PercentualiEscluse() {
+      // With percentages excluded, a bare number, which would be one, is invalid.
+      Type tipo = typeof(fxtBox).Assembly.GetType("zenroLin.Module.Utility.k2CalcoloSconti", true);
+      object calcolo = Activator.CreateInstance(tipo);
+      tipo.GetProperty("testoSconto").SetValue(calcolo, "10");
+      tipo.GetProperty("valuta").SetValue(calcolo, "€");
+      tipo.GetProperty("noScontoPercentuale").SetValue(calcolo, true);
+      Assert.False((bool)tipo.GetMethod("elaboraSconto").Invoke(calcolo, null));
     }
 
     [Fact]

@@ -109,18 +109,22 @@ namespace Tests {
       fxtBox alfa = Servizio.Alfa();
       fxtBox beta = Servizio.Beta();
       Servizio.Svuota(alfa, beta);
-      Assert.Equal(0, alfa.InviaDocumento(Documento(), FormatoTrasmissioneType.FPR12, "ABC1234", tipoProcesso.nessuna).errorCode);
+      FatturaElettronicaType documento = Documento();
+      documento.FatturaElettronicaHeader.SoggettoEmittente = SoggettoEmittenteType.CC;
+      documento.FatturaElettronicaHeader.SoggettoEmittenteSpecified = true;
+      Assert.Equal(0, alfa.InviaDocumento(documento, FormatoTrasmissioneType.FPR12, "ABC1234", tipoProcesso.nessuna).errorCode);
       Assert.Equal(0, alfa.InviaDocumento(Documento(), FormatoTrasmissioneType.FPR12, "fatture@pec.betaservizi.it", tipoProcesso.nessuna).errorCode);
       xmlDocument[] arrivati = beta.DownloadXml(false, true).xmlFiles.Concat(beta.DownloadXml(false, true).xmlFiles).ToArray();
 
       XElement codice = XElement.Parse(Encoding.UTF8.GetString(arrivati[0].fileXml));
+      Assert.Equal("FPR12", (string)codice.Attribute("versione"));
       XElement intestazione = codice.Element("FatturaElettronicaHeader");
       XElement trasmissione = intestazione.Element("DatiTrasmissione");
       Assert.Equal("IT", (string)trasmissione.Element("IdTrasmittente").Element("IdPaese"));
       Assert.Equal("01234567890", (string)trasmissione.Element("IdTrasmittente").Element("IdCodice"));
       Assert.Equal("FPR12", (string)trasmissione.Element("FormatoTrasmissione"));
       Assert.Equal("ABC1234", (string)trasmissione.Element("CodiceDestinatario"));
-      Assert.Equal(new[] { "DatiTrasmissione", "CedentePrestatore", "CessionarioCommittente" }, intestazione.Elements().Select(e => e.Name.LocalName));
+      Assert.Equal(new[] { "DatiTrasmissione", "CedentePrestatore", "CessionarioCommittente", "SoggettoEmittente" }, intestazione.Elements().Select(e => e.Name.LocalName));
       Assert.Equal("Beta Servizi S.p.A.", (string)intestazione.Descendants("Denominazione").Single());
       Assert.Equal("EUR", (string)codice.Descendants("Divisa").Single());
       Assert.Equal("2026-03-01", (string)codice.Descendants("Data").Single());

@@ -81,7 +81,7 @@ namespace K2lib {
         // The stream is disposed only after the upload returns. Only failures to open the file
         // reach this catch, because the stream overload handles its own errors.
         using (FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read)) {
-          return InviaXml(file, stream, processo);
+          return InviaXml(Path.GetFileName(file), stream, processo);
         }
       } catch (Exception excp) {
         result.errorCode = -999;
@@ -139,7 +139,7 @@ namespace K2lib {
       response result = new response() { errorCode = 0, errorMessage = "OK" };
       try {
         using (FileStream stream = new FileStream(file, FileMode.Open, FileAccess.Read)) {
-          return InviaExcelCsv(file, stream, processo, tutticorretti);
+          return InviaExcelCsv(Path.GetFileName(file), stream, processo, tutticorretti);
         }
       } catch (Exception excp) {
         result.errorCode = -999;
@@ -433,7 +433,13 @@ namespace K2lib {
     public static decimal CalcolaSconto(decimal Totale, string Sconto) {
       // The currency symbol follows the current UI culture, e.g. "€" for it-IT. Amounts must use
       // that symbol to count as values rather than percentages.
-      var value = new System.Globalization.RegionInfo(Thread.CurrentThread.CurrentUICulture.LCID);
+      System.Globalization.RegionInfo value;
+      try {
+        value = new System.Globalization.RegionInfo(Thread.CurrentThread.CurrentUICulture.LCID);
+      } catch (ArgumentException) {
+        // A neutral or invariant UI culture has no region, so no currency symbol: an error.
+        return 0m;
+      }
       var f = new k2CalcoloSconti { testoSconto = Sconto, valuta = value.CurrencySymbol, valoreDaScontare = Totale };
       f.elaboraSconto();
       // Returns 0 for invalid text, blank text and a zero total. "10+5%" on 100 gives 85.5.

@@ -40,7 +40,7 @@ namespace K2lib.fxtDoc {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    internal FormatoTrasmissioneType versione {
+    public FormatoTrasmissioneType versione {
       get {
         return this.versioneField;
       }
@@ -129,7 +129,7 @@ namespace K2lib.fxtDoc {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    private SoggettoEmittenteType SoggettoEmittente {
+    public SoggettoEmittenteType SoggettoEmittente {
       get {
         return this.soggettoEmittenteField;
       }
@@ -140,7 +140,7 @@ namespace K2lib.fxtDoc {
 
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
-    private bool SoggettoEmittenteSpecified {
+    public bool SoggettoEmittenteSpecified {
       get {
         return this.soggettoEmittenteFieldSpecified;
       }

@@ -92,7 +92,8 @@ namespace zenroLin.Module.Utility {
           }
 
           decimal val;
-          if (decimal.TryParse(valString,
+          // A bare number would be a percentage row, so it is invalid when percentages are excluded.
+          if ((valEuro || !noScontoPercentuale) && decimal.TryParse(valString,
                 NumberStyles.Number,
                  new CultureInfo("it-IT"),
                  out val)) {
