@@ -69,13 +69,15 @@ namespace Tests {
       Servizio.Svuota(alfa);
       string[] righe = Intestazione("").Concat(new[] {
         "Descrizione=Consulenza", "Qta=1", "PrezzoUnitario=100", "Sconto=", "Totale=100",
-        "Descrizione=Materiale", "Qta=2", "PrezzoUnitario=30", "Sconto=10%", "Totale=54"
+        "Descrizione=Materiale", "Qta=2", "PrezzoUnitario=30", "Sconto=10%", "Totale=54",
+        "Descrizione=Macchinario", "Qta=1", "PrezzoUnitario=1.234,56", "Sconto=", "Totale=1.234,56"
       }).ToArray();
       Assert.Contains("Codice=0\r\n", Esegui(1, righe));
 
       XElement fattura = XElement.Parse(Encoding.UTF8.GetString(alfa.DownloadXml(true, false).xmlFiles.Single().fileXml));
       XElement[] linee = fattura.Descendants("DettaglioLinee").ToArray();
-      Assert.Equal(new[] { "1", "2" }, linee.Select(l => (string)l.Element("NumeroLinea")));
+      Assert.Equal(new[] { "1", "2", "3" }, linee.Select(l => (string)l.Element("NumeroLinea")));
+      Assert.Equal(1234.56m, (decimal)linee[2].Element("PrezzoUnitario"));
       Assert.Null(linee[0].Element("ScontoMaggiorazione"));
       XElement sconto = linee[1].Element("ScontoMaggiorazione");
       Assert.Equal("SC", (string)sconto.Element("Tipo"));
@@ -85,6 +87,15 @@ namespace Tests {
       Assert.Equal(154m, (decimal)riepilogo.Element("ImponibileImporto"));
       Assert.Equal(33.88m, (decimal)riepilogo.Element("Imposta"));
       Assert.Equal("EUR", (string)fattura.Descendants("Divisa").Single());
+    }
+
+    [Fact]
+    public void ErroriNelFileDiRisultato() {
+      string[] scarica = { "PartitaIvaMitt=" + Servizio.PartitaIvaAlfa, "NumeroDocumenti=tutti", "PathFEAttive=", "PathFEPassive=" };
+      Assert.StartsWith("[BLOCCO]\r\nMessaggio=", Esegui(10, scarica, 10));
+      string[] invio = Intestazione("");
+      invio[13] = "DataFattura=";
+      Assert.StartsWith("[BLOCCO]\r\nMessaggio=", Esegui(1, invio));
     }
 
     [Theory]

@@ -211,10 +211,10 @@ namespace FatturaElettronica
 			NumberStyles style = NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands | NumberStyles.AllowCurrencySymbol;
 			CultureInfo provider = CultureInfo.CreateSpecificCulture("en-GB");
 			decimal num;
-			// Commas become dots before parsing with en-GB rules, so "12,5" reads as 12.5. A value
-			// with both separators, such as "1.234,56", becomes "1.234.56", which does not parse.
-			// Any text that does not parse yields 0 rather than an error.
-			if (decimal.TryParse(input.Replace(',', '.'), style, provider, out num))
+			// Commas become dots before parsing with en-GB rules, so "12,5" reads as 12.5. In a value
+			// with both separators the last one is the decimal one and the other is dropped, so
+			// "1.234,56" reads as 1234.56. Any text that does not parse yields 0 rather than an error.
+			if (decimal.TryParse(input.Replace(input.LastIndexOf(',') > input.LastIndexOf('.') ? "." : ",", "").Replace(',', '.'), style, provider, out num))
 			{
 				return num;
 			}
@@ -384,7 +384,7 @@ namespace FatturaElettronica
 						infoCedente.DocumentiXml,
 						"\r\n"
 					});
-					Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy hh:mm:ss}", infoCedente.DataOraServer) + "\r\n";
+					Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
 					Glines = string.Concat(new object[]
 					{
 						Glines,
@@ -490,7 +490,7 @@ namespace FatturaElettronica
 						infoCedente.DocumentiXml,
 						"\r\n"
 					});
-					Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy hh:mm:ss}", infoCedente.DataOraServer) + "\r\n";
+					Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
 					Glines = string.Concat(new object[]
 					{
 						Glines,
@@ -506,7 +506,7 @@ namespace FatturaElettronica
 					outputWriter.Close();
 				}
 			}
-			catch (TimeoutException ex)
+			catch (Exception ex)
 			{
 				Glines = "[BLOCCO]\r\n";
 				Glines = Glines + "Messaggio=" + ex.Message + "\r\n";
@@ -580,7 +580,7 @@ namespace FatturaElettronica
 					infoCedente.DocumentiXml,
 					"\r\n"
 				});
-				Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy hh:mm:ss}", infoCedente.DataOraServer) + "\r\n";
+				Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
 				Glines = string.Concat(new object[]
 				{
 					Glines,
@@ -666,9 +666,9 @@ namespace FatturaElettronica
 				bool scaricaAttive = Tipologia == WSScaricaFatturaElettronicaAttiva || Tipologia == WSScaricaFatturaElettronicaTutte;
 				bool scaricaPassive = Tipologia == WSScaricaFatturaElettronicaPassiva || Tipologia == WSScaricaFatturaElettronicaTutte;
 				// Passes the requested document count, taken from the second input line. A
-				// non-numeric value throws FormatException here, which the TimeoutException
-				// handler does not catch. Only the requested sides are fetched, and the result
-				// arrives through DownloadXmlComplete, which is always raised.
+				// non-numeric value throws FormatException here, which the handler below writes to
+				// the result file. Only the requested sides are fetched, and the result arrives
+				// through DownloadXmlComplete, which is always raised.
 				fxtWcf.downloadXml downloadXml = null;
 				using (System.Threading.ManualResetEvent scaricato = new System.Threading.ManualResetEvent(false))
 				{
@@ -689,13 +689,13 @@ namespace FatturaElettronica
 					{
 						try
 						{
-							// Both folders are created whatever the requested type, so the two
-							// paths in the input must both be valid.
-							if (!Directory.Exists(pathAttive))
+							// Only the folders of the requested sides are created, so the path of
+							// the other side may be left empty.
+							if (scaricaAttive && !Directory.Exists(pathAttive))
 							{
 								Directory.CreateDirectory(pathAttive);
 							}
-							if (!Directory.Exists(pathPassive))
+							if (scaricaPassive && !Directory.Exists(pathPassive))
 							{
 								Directory.CreateDirectory(pathPassive);
 							}
@@ -720,9 +720,6 @@ namespace FatturaElettronica
 											if (scaricaPassive)
 											{
 												pathDestinazione = pathPassive;
-												// Counted before the file is written, so the totals
-												// include files whose write then failed.
-												fatturePassive++;
 											}
 										}
 									}
@@ -732,7 +729,6 @@ namespace FatturaElettronica
 										if (scaricaAttive)
 										{
 											pathDestinazione = pathAttive;
-											fattureAttive++;
 										}
 									}
 									if (!string.IsNullOrWhiteSpace(tipoDocumento))
@@ -762,8 +758,17 @@ namespace FatturaElettronica
 											{
 												throw new IOException("Nome file non valido");
 											}
-											// Overwrites any existing file with the same name.
+											// Overwrites any existing file with the same name. Only a
+											// file that was written is counted.
 											File.WriteAllBytes(percorso, xmlDocument.fileXml);
+											if (tipoDocumento == "vendita")
+											{
+												fattureAttive++;
+											}
+											else
+											{
+												fatturePassive++;
+											}
 										}
 									}
 									else
@@ -846,7 +851,7 @@ namespace FatturaElettronica
 					infoCedente.DocumentiXml,
 					"\r\n"
 				});
-				Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy hh:mm:ss}", infoCedente.DataOraServer) + "\r\n";
+				Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
 				Glines = string.Concat(new object[]
 				{
 					Glines,
@@ -875,7 +880,7 @@ namespace FatturaElettronica
 				outputWriter.WriteLine(Glines);
 				outputWriter.Close();
 			}
-			catch (TimeoutException ex3)
+			catch (Exception ex3)
 			{
 				Glines = "[BLOCCO]\r\n";
 				Glines = Glines + "Messaggio=" + ex3.Message + "\r\n";
