@@ -233,6 +233,22 @@ namespace K2lib.fxtWcf {
         }
     }
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/K2svc")]
+    public enum tipoProcesso : int {
+        
+        /// <remarks/>
+        nessuna = 0,
+        
+        /// <remarks/>
+        convalida = 1,
+        
+        /// <remarks/>
+        convalidaEapprova = 2,
+    }
+    
     /// <remarks>
     /// The bytes of FileByteStream go on the wire as a byte[] body member of the same name: Mono's
     /// XmlSerializer formatter cannot write a Stream body.

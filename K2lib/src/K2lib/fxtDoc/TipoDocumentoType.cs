@@ -100,24 +100,3 @@ namespace K2lib.fxtDoc {
         TD06,
     }
 }
-namespace K2lib.fxtWcf {
-    using System.Xml.Serialization;
-    using System;
-    
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/K2svc")]
-    public enum tipoProcesso : int {
-        
-        /// <remarks/>
-        nessuna = 0,
-        
-        /// <remarks/>
-        convalida = 1,
-        
-        /// <remarks/>
-        convalidaEapprova = 2,
-    }
-}
