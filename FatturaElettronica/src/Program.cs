@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
+using CallWSFEFpt.Properties;
 using K2lib;
 using fxtDoc = K2lib.fxtDoc;
 using fxtWcf = K2lib.fxtWcf;
@@ -141,23 +142,22 @@ namespace FatturaElettronica
 				streamWriter.Close();
 				Environment.Exit(1);
 			}
-			// The case values mirror the WS constants above. The download cases pass the constant
-			// that decides which side is fetched.
+			// The download cases pass the constant that decides which side is fetched.
 			switch (GTipoWS)
 			{
-			case 1:
+			case WSInvioFatturaElettronica:
 				InvioFatturaElettronica();
 				break;
-			case 2:
+			case WSVerificaAccount:
 				VerificaAccount();
 				break;
-			case 10:
+			case WSScaricaFatturaElettronicaPassiva:
 				ScaricaFatturaElettronica(WSScaricaFatturaElettronicaPassiva);
 				break;
-			case 11:
+			case WSScaricaFatturaElettronicaAttiva:
 				ScaricaFatturaElettronica(WSScaricaFatturaElettronicaAttiva);
 				break;
-			case 12:
+			case WSScaricaFatturaElettronicaTutte:
 				ScaricaFatturaElettronica(WSScaricaFatturaElettronicaTutte);
 				break;
 			}
@@ -168,9 +168,9 @@ namespace FatturaElettronica
 		/// line. Fields are found by line position, never by key name, so the input file must keep
 		/// the exact line order. A line with a different key is kept whole as the value.
 		/// </summary>
-		private static string ReplaceString(string Stringa1, string Stringa2)
+		private static string ReplaceString(string Chiave, string Riga)
 		{
-			return Stringa2.Replace(Stringa1, "");
+			return Riga.Replace(Chiave, "");
 		}
 
 		private static string EliminaLFCR(string Stringa)
@@ -188,8 +188,7 @@ namespace FatturaElettronica
 		private static string InvertiStringa(string Stringa)
 		{
 			// Reverses the characters and then drops CR, LF and NUL characters.
-			string text = new string(Enumerable.ToArray<char>(Enumerable.Reverse<char>(Stringa)));
-			return EliminaLFCR(text);
+			return EliminaLFCR(new string(Stringa.Reverse().ToArray()));
 		}
 
 		/// <summary>
@@ -199,8 +198,8 @@ namespace FatturaElettronica
 		private static string InfoAutore(string Stringa)
 		{
 			Stringa += "[Informazioni sulla Libreria Fattura Elettronica]\r\n";
-			Stringa += "Versione=1.2.0.0\r\n";
-			Stringa += "Autore=Copyright © Software House 2018-2020 - Url: http://www.softwarehouse.example - Email: info@softwarehouse.example - Cell: 000 0000000 - Tel: 0000 000000";
+			Stringa += "Versione=" + GVersione + "\r\n";
+			Stringa += "Autore=" + GAutore;
 			return Stringa;
 		}
 
@@ -218,7 +217,7 @@ namespace FatturaElettronica
 			{
 				return num;
 			}
-			return default(decimal);
+			return 0m;
 		}
 
 		/// <summary>
@@ -304,12 +303,12 @@ namespace FatturaElettronica
 			fatturaElettronica.elencoDettagliFattura = list.ToArray();
 			try
 			{
-				global::CallWSFEFpt.Properties.Settings.Default.apiKey = GUserName;
-				global::CallWSFEFpt.Properties.Settings.Default.Id = GPassword;
-				global::CallWSFEFpt.Properties.Settings.Default.partitaIVA = fatturaElettronica.PartitaIvaMitt;
+				Settings.Default.apiKey = GUserName;
+				Settings.Default.Id = GPassword;
+				Settings.Default.partitaIVA = fatturaElettronica.PartitaIvaMitt;
 				// The credentials were trimmed in Main, so values that are only blank are rejected
 				// here. The VAT number is the first input line, untrimmed.
-				if (string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.apiKey) || string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.Id) || string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.partitaIVA))
+				if (string.IsNullOrWhiteSpace(Settings.Default.apiKey) || string.IsNullOrWhiteSpace(Settings.Default.Id) || string.IsNullOrWhiteSpace(Settings.Default.partitaIVA))
 				{
 					Glines = "[BLOCCO]\r\n";
 					Glines += "Messaggio=Parametri di Accesso non validi\r\n";
@@ -319,7 +318,7 @@ namespace FatturaElettronica
 					streamWriter.Close();
 					Environment.Exit(1);
 				}
-				fxtBox fxtBox = new fxtBox(global::CallWSFEFpt.Properties.Settings.Default.apiKey, global::CallWSFEFpt.Properties.Settings.Default.Id, global::CallWSFEFpt.Properties.Settings.Default.partitaIVA);
+				fxtBox fxtBox = new fxtBox(Settings.Default.apiKey, Settings.Default.Id, Settings.Default.partitaIVA);
 				infoCedente infoCedente = fxtBox.Info();
 				// If the account lookup fails, nothing is sent. The service's own message goes to
 				// the result file.
@@ -334,17 +333,17 @@ namespace FatturaElettronica
 					Environment.Exit(1);
 				}
 				// Process codes other than 0, 1 and 2 fall back to 0.
-				fxtWcf.tipoProcesso tipoProcesso = (fxtWcf.tipoProcesso)0;
+				fxtWcf.tipoProcesso tipoProcesso = fxtWcf.tipoProcesso.nessuna;
 				switch (fatturaElettronica.TipoProcesso)
 				{
 				case 0:
-					tipoProcesso = (fxtWcf.tipoProcesso)0;
+					tipoProcesso = fxtWcf.tipoProcesso.nessuna;
 					break;
 				case 1:
-					tipoProcesso = (fxtWcf.tipoProcesso)1;
+					tipoProcesso = fxtWcf.tipoProcesso.convalida;
 					break;
 				case 2:
-					tipoProcesso = (fxtWcf.tipoProcesso)2;
+					tipoProcesso = fxtWcf.tipoProcesso.convalidaEapprova;
 					break;
 				}
 				// A non-empty XML file name means the ready file is sent as is, and all the other
@@ -364,34 +363,17 @@ namespace FatturaElettronica
 					}
 					if (fxtBox == null)
 					{
-						fxtBox = new fxtBox(global::CallWSFEFpt.Properties.Settings.Default.apiKey, global::CallWSFEFpt.Properties.Settings.Default.Id, global::CallWSFEFpt.Properties.Settings.Default.partitaIVA);
+						fxtBox = new fxtBox(Settings.Default.apiKey, Settings.Default.Id, Settings.Default.partitaIVA);
 					}
 					response risposta = fxtBox.InviaXml(fatturaElettronica.NomeFileXML, tipoProcesso);
-					Glines = string.Concat(new object[]
-					{
-						"[",
-						GTipoWS,
-						"]\r\n"
-					});
+					Glines = "[" + GTipoWS + "]\r\n";
 					Glines = Glines + "Denominazione=" + infoCedente.denominazione + "\r\n";
 					Glines = Glines + "Indirizzo=" + infoCedente.indirizzo + "\r\n";
 					Glines = Glines + "Contratto=" + infoCedente.contratto + "\r\n";
 					Glines = Glines + "Scadenza=" + infoCedente.DataScadenza.ToShortDateString() + "\r\n";
-					Glines = string.Concat(new object[]
-					{
-						Glines,
-						"DocumentiDisponibili=",
-						infoCedente.DocumentiXml,
-						"\r\n"
-					});
+					Glines = Glines + "DocumentiDisponibili=" + infoCedente.DocumentiXml + "\r\n";
 					Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
-					Glines = string.Concat(new object[]
-					{
-						Glines,
-						"Codice=",
-						risposta.errorCode,
-						"\r\n"
-					});
+					Glines = Glines + "Codice=" + risposta.errorCode + "\r\n";
 					Glines = Glines + "Messaggio=" + risposta.errorMessage + "\r\n";
 					Glines += "IdentificativoFE=0001\r\n";
 					Glines = InfoAutore(Glines);
@@ -402,9 +384,8 @@ namespace FatturaElettronica
 				}
 				else
 				{
-					fxtDoc.TipoDocumentoType tipoDocumentoType = (fxtDoc.TipoDocumentoType)0;
 					// The invoice type number is cast without a range check.
-					tipoDocumentoType = (fxtDoc.TipoDocumentoType)fatturaElettronica.TipoFattura;
+					fxtDoc.TipoDocumentoType tipoDocumentoType = (fxtDoc.TipoDocumentoType)fatturaElettronica.TipoFattura;
 					fxtDoc.FatturaElettronicaType fatturaElettronicaType = new fxtDoc.FatturaElettronicaType();
 					fatturaElettronicaType.FatturaElettronicaHeader = new fxtDoc.FatturaElettronicaHeaderType();
 					fatturaElettronicaType.FatturaElettronicaHeader.CessionarioCommittente = new fxtDoc.CessionarioCommittenteType();
@@ -419,7 +400,7 @@ namespace FatturaElettronica
 						{
 							ItemsElementName = new fxtDoc.ItemsChoiceType[]
 							{
-								(fxtDoc.ItemsChoiceType)1
+								fxtDoc.ItemsChoiceType.Denominazione
 							},
 							Items = new string[]
 							{
@@ -470,34 +451,17 @@ namespace FatturaElettronica
 					};
 					if (fxtBox == null)
 					{
-						fxtBox = new fxtBox(global::CallWSFEFpt.Properties.Settings.Default.apiKey, global::CallWSFEFpt.Properties.Settings.Default.Id, global::CallWSFEFpt.Properties.Settings.Default.partitaIVA);
+						fxtBox = new fxtBox(Settings.Default.apiKey, Settings.Default.Id, Settings.Default.partitaIVA);
 					}
-					response risposta = fxtBox.InviaDocumento(fatturaElettronicaType, (fxtDoc.FormatoTrasmissioneType)1, fatturaElettronica.CodiceDest, tipoProcesso);
-					Glines = string.Concat(new object[]
-					{
-						"[",
-						GTipoWS,
-						"]\r\n"
-					});
+					response risposta = fxtBox.InviaDocumento(fatturaElettronicaType, fxtDoc.FormatoTrasmissioneType.FPR12, fatturaElettronica.CodiceDest, tipoProcesso);
+					Glines = "[" + GTipoWS + "]\r\n";
 					Glines = Glines + "Denominazione=" + infoCedente.denominazione + "\r\n";
 					Glines = Glines + "Indirizzo=" + infoCedente.indirizzo + "\r\n";
 					Glines = Glines + "Contratto=" + infoCedente.contratto + "\r\n";
 					Glines = Glines + "Scadenza=" + infoCedente.DataScadenza.ToShortDateString() + "\r\n";
-					Glines = string.Concat(new object[]
-					{
-						Glines,
-						"DocumentiDisponibili=",
-						infoCedente.DocumentiXml,
-						"\r\n"
-					});
+					Glines = Glines + "DocumentiDisponibili=" + infoCedente.DocumentiXml + "\r\n";
 					Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
-					Glines = string.Concat(new object[]
-					{
-						Glines,
-						"Codice=",
-						risposta.errorCode,
-						"\r\n"
-					});
+					Glines = Glines + "Codice=" + risposta.errorCode + "\r\n";
 					Glines = Glines + "Messaggio=" + risposta.errorMessage + "\r\n";
 					Glines += "IdentificativoFE=0001\r\n";
 					Glines = InfoAutore(Glines);
@@ -538,10 +502,10 @@ namespace FatturaElettronica
 			fatturaElettronica.PartitaIvaMitt = ReplaceString("PartitaIvaMitt=", (arrayList[0] as string));
 			try
 			{
-				global::CallWSFEFpt.Properties.Settings.Default.apiKey = GUserName;
-				global::CallWSFEFpt.Properties.Settings.Default.Id = GPassword;
-				global::CallWSFEFpt.Properties.Settings.Default.partitaIVA = fatturaElettronica.PartitaIvaMitt;
-				if (string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.apiKey) || string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.Id) || string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.partitaIVA))
+				Settings.Default.apiKey = GUserName;
+				Settings.Default.Id = GPassword;
+				Settings.Default.partitaIVA = fatturaElettronica.PartitaIvaMitt;
+				if (string.IsNullOrWhiteSpace(Settings.Default.apiKey) || string.IsNullOrWhiteSpace(Settings.Default.Id) || string.IsNullOrWhiteSpace(Settings.Default.partitaIVA))
 				{
 					Glines = "[BLOCCO]\r\n";
 					Glines += "Messaggio=Parametri di Accesso non validi\r\n";
@@ -551,7 +515,7 @@ namespace FatturaElettronica
 					streamWriter.Close();
 					Environment.Exit(1);
 				}
-				fxtBox fxtBox = new fxtBox(global::CallWSFEFpt.Properties.Settings.Default.apiKey, global::CallWSFEFpt.Properties.Settings.Default.Id, global::CallWSFEFpt.Properties.Settings.Default.partitaIVA);
+				fxtBox fxtBox = new fxtBox(Settings.Default.apiKey, Settings.Default.Id, Settings.Default.partitaIVA);
 				infoCedente infoCedente = fxtBox.Info();
 				if (infoCedente.errorCode != 0)
 				{
@@ -563,31 +527,14 @@ namespace FatturaElettronica
 					streamWriter.Close();
 					Environment.Exit(1);
 				}
-				Glines = string.Concat(new object[]
-				{
-					"[",
-					GTipoWS,
-					"]\r\n"
-				});
+				Glines = "[" + GTipoWS + "]\r\n";
 				Glines = Glines + "Denominazione=" + infoCedente.denominazione + "\r\n";
 				Glines = Glines + "Indirizzo=" + infoCedente.indirizzo + "\r\n";
 				Glines = Glines + "Contratto=" + infoCedente.contratto + "\r\n";
 				Glines = Glines + "Scadenza=" + infoCedente.DataScadenza.ToShortDateString() + "\r\n";
-				Glines = string.Concat(new object[]
-				{
-					Glines,
-					"DocumentiDisponibili=",
-					infoCedente.DocumentiXml,
-					"\r\n"
-				});
+				Glines = Glines + "DocumentiDisponibili=" + infoCedente.DocumentiXml + "\r\n";
 				Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
-				Glines = string.Concat(new object[]
-				{
-					Glines,
-					"Codice=",
-					infoCedente.errorCode,
-					"\r\n"
-				});
+				Glines = Glines + "Codice=" + infoCedente.errorCode + "\r\n";
 				Glines = Glines + "Messaggio=" + infoCedente.errorMessage + "\r\n";
 				Glines = InfoAutore(Glines);
 				StreamWriter outputWriter = new StreamWriter(GPathFile + "\\" + GFileNameWSOutput);
@@ -630,10 +577,10 @@ namespace FatturaElettronica
 			string pathPassive = ReplaceString("PathFEPassive=", (arrayList[3] as string));
 			try
 			{
-				global::CallWSFEFpt.Properties.Settings.Default.apiKey = GUserName;
-				global::CallWSFEFpt.Properties.Settings.Default.Id = GPassword;
-				global::CallWSFEFpt.Properties.Settings.Default.partitaIVA = partitaIva;
-				if (string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.apiKey) || string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.Id) || string.IsNullOrWhiteSpace(global::CallWSFEFpt.Properties.Settings.Default.partitaIVA))
+				Settings.Default.apiKey = GUserName;
+				Settings.Default.Id = GPassword;
+				Settings.Default.partitaIVA = partitaIva;
+				if (string.IsNullOrWhiteSpace(Settings.Default.apiKey) || string.IsNullOrWhiteSpace(Settings.Default.Id) || string.IsNullOrWhiteSpace(Settings.Default.partitaIVA))
 				{
 					Glines = "[BLOCCO]\r\n";
 					Glines += "Messaggio=Parametri di Accesso non validi\r\n";
@@ -643,7 +590,7 @@ namespace FatturaElettronica
 					streamWriter.Close();
 					Environment.Exit(1);
 				}
-				fxtBox fxtBox = new fxtBox(global::CallWSFEFpt.Properties.Settings.Default.apiKey, global::CallWSFEFpt.Properties.Settings.Default.Id, global::CallWSFEFpt.Properties.Settings.Default.partitaIVA);
+				fxtBox fxtBox = new fxtBox(Settings.Default.apiKey, Settings.Default.Id, Settings.Default.partitaIVA);
 				infoCedente infoCedente = fxtBox.Info();
 				if (infoCedente.errorCode != 0)
 				{
@@ -657,7 +604,7 @@ namespace FatturaElettronica
 				}
 				if (fxtBox == null)
 				{
-					fxtBox = new fxtBox(global::CallWSFEFpt.Properties.Settings.Default.apiKey, global::CallWSFEFpt.Properties.Settings.Default.Id, global::CallWSFEFpt.Properties.Settings.Default.partitaIVA);
+					fxtBox = new fxtBox(Settings.Default.apiKey, Settings.Default.Id, Settings.Default.partitaIVA);
 				}
 				int fattureAttive = 0;
 				int fatturePassive = 0;
@@ -685,7 +632,7 @@ namespace FatturaElettronica
 					// The files are processed only when the service reports no error and at least
 					// one document. With error code 0 and zero documents, the message stays null
 					// and the result reports 0/0.
-					if (((fxtWcf.clsError)downloadXml).errorCode == 0 && downloadXml.count > 0u)
+					if (downloadXml.errorCode == 0 && downloadXml.count > 0)
 					{
 						try
 						{
@@ -780,15 +727,7 @@ namespace FatturaElettronica
 										{
 											messaggio += Environment.NewLine;
 										}
-										messaggio = string.Concat(new string[]
-										{
-											messaggio,
-											"Tipo documento \"",
-											tipoDocumento,
-											"\" del file \"",
-											xmlDocument.fileName,
-											"\" non valido!"
-										});
+										messaggio = messaggio + "Tipo documento \"" + tipoDocumento + "\" del file \"" + xmlDocument.fileName + "\" non valido!";
 									}
 								}
 								catch (Exception ex)
@@ -797,21 +736,14 @@ namespace FatturaElettronica
 									{
 										messaggio += Environment.NewLine;
 									}
-									messaggio = string.Concat(new string[]
-									{
-										messaggio,
-										"\"",
-										xmlDocument.fileName,
-										"\" - ",
-										ex.Message
-									});
+									messaggio = messaggio + "\"" + xmlDocument.fileName + "\" - " + ex.Message;
 								}
 							}
 						}
-						catch (Exception ex2)
+						catch (Exception ex)
 						{
 							Glines = "[BLOCCO]\r\n";
-							Glines = Glines + "Messaggio=" + ex2.Message + "\r\n";
+							Glines = Glines + "Messaggio=" + ex.Message + "\r\n";
 							Glines = InfoAutore(Glines);
 							StreamWriter streamWriter = new StreamWriter(GPathFile + "\\" + GFileNameWSOutput);
 							streamWriter.WriteLine(Glines);
@@ -821,7 +753,7 @@ namespace FatturaElettronica
 					}
 					else
 					{
-						messaggio = ((fxtWcf.clsError)downloadXml).errorMessage;
+						messaggio = downloadXml.errorMessage;
 					}
 				}
 				else
@@ -834,56 +766,27 @@ namespace FatturaElettronica
 					streamWriter.Close();
 					Environment.Exit(1);
 				}
-				Glines = string.Concat(new object[]
-				{
-					"[",
-					GTipoWS,
-					"]\r\n"
-				});
+				Glines = "[" + GTipoWS + "]\r\n";
 				Glines = Glines + "Denominazione=" + infoCedente.denominazione + "\r\n";
 				Glines = Glines + "Indirizzo=" + infoCedente.indirizzo + "\r\n";
 				Glines = Glines + "Contratto=" + infoCedente.contratto + "\r\n";
 				Glines = Glines + "Scadenza=" + infoCedente.DataScadenza.ToShortDateString() + "\r\n";
-				Glines = string.Concat(new object[]
-				{
-					Glines,
-					"DocumentiDisponibili=",
-					infoCedente.DocumentiXml,
-					"\r\n"
-				});
+				Glines = Glines + "DocumentiDisponibili=" + infoCedente.DocumentiXml + "\r\n";
 				Glines = Glines + "DataOraRichiesta=" + string.Format("{0:dd/MM/yyyy HH:mm:ss}", infoCedente.DataOraServer) + "\r\n";
-				Glines = string.Concat(new object[]
-				{
-					Glines,
-					"FattureAttive=",
-					fattureAttive,
-					"\r\n"
-				});
-				Glines = string.Concat(new object[]
-				{
-					Glines,
-					"FatturePassive=",
-					fatturePassive,
-					"\r\n"
-				});
+				Glines = Glines + "FattureAttive=" + fattureAttive + "\r\n";
+				Glines = Glines + "FatturePassive=" + fatturePassive + "\r\n";
 				// The code comes from the download response, not from the account lookup.
-				Glines = string.Concat(new object[]
-				{
-					Glines,
-					"Codice=",
-					((fxtWcf.clsError)downloadXml).errorCode,
-					"\r\n"
-				});
+				Glines = Glines + "Codice=" + downloadXml.errorCode + "\r\n";
 				Glines = Glines + "Messaggio=" + messaggio + "\r\n";
 				Glines = InfoAutore(Glines);
 				StreamWriter outputWriter = new StreamWriter(GPathFile + "\\" + GFileNameWSOutput);
 				outputWriter.WriteLine(Glines);
 				outputWriter.Close();
 			}
-			catch (Exception ex3)
+			catch (Exception ex)
 			{
 				Glines = "[BLOCCO]\r\n";
-				Glines = Glines + "Messaggio=" + ex3.Message + "\r\n";
+				Glines = Glines + "Messaggio=" + ex.Message + "\r\n";
 				Glines = InfoAutore(Glines);
 				StreamWriter streamWriter = new StreamWriter(GPathFile + "\\" + GFileNameWSOutput);
 				streamWriter.WriteLine(Glines);
